@@ -1,5 +1,6 @@
 namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using Xunit;
     
@@ -46,6 +47,26 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests {
             Assert.Equal(Guid.Parse(write), Client.GetOperationByNameExcludingId("Edit", Guid.Parse(read)).Id);
             Client.DeleteOperation(read);
             Assert.Equal(new[] { "Edit" }, Client.GetOperations().Select(operation => operation.Name));
+        }
+        
+        [Xunit.FactAttribute()]
+        public void Definitions() {
+            string readers = Client.AddRole("Readers", null);
+            string editors = Client.AddRole("Editors", null);
+            string review = Client.AddTask("Review", null);
+            string read = Client.AddOperation("Read", null);
+            string write = Client.AddOperation("Write", null);
+            Client.AssignOperations(new List<string> { read, write }, review);
+            Client.AssignOperations(new List<string> { review, read }, readers);
+            Client.AssignOperations(new List<string> { review, write }, editors);
+            Assert.Equal(new[] { typeof(Task), typeof(Operation) }, Client.GetRoleDefinition(readers).Select(item => item.GetType()));
+            Assert.Equal(new[] { "Review" }, Client.GetRolesDefinitionIntersect(new List<string> { readers, editors }).Select(item => item.Name));
+            Assert.True(Client.IsChild(write));
+            Assert.False(Client.IsChild(readers));
+            Client.DeassignOperations(new List<string> { read }, review);
+            Assert.Equal(new[] { "Write" }, Client.GetTaskDefinition(review).Select(item => item.Name));
+            Client.DeleteTask(review);
+            Assert.Equal(new[] { "Read" }, Client.GetRoleDefinition(readers).Select(item => item.Name));
         }
     }
 }

@@ -21,7 +21,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests {
         protected readonly AdministrativeFunctionsClient Client;
         
         protected StandInTest() {
-            Service = new PolicyAdministrationService();
+            Service = new PolicyAdministrationService(Environment.UserName);
             Host = Program.Open(Service, Address);
             Client = new AdministrativeFunctionsClient(new BasicHttpBinding(), new EndpointAddress(Address));
         }

@@ -8,7 +8,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
     /// <summary>
     /// A stand-in for the Policy Administration Point service, which is not part of the project:
     /// a small in-memory implementation of IAdministrativeFunctions. It starts with the built-in
-    /// role Administrators; all else comes from calls.
+    /// role Administrators; all else comes from calls. Every call comes from one caller account.
     /// </summary>
     [System.ServiceModel.ServiceBehaviorAttribute(InstanceContextMode=System.ServiceModel.InstanceContextMode.Single)]
     public class PolicyAdministrationService : IAdministrativeFunctions {
@@ -19,7 +19,22 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
         
         private readonly Guid _builtInRoleId;
         
-        public PolicyAdministrationService() {
+        private readonly string _callerAccount;
+        
+        private readonly List<(Guid Parent, Guid Child)> _children = new List<(Guid Parent, Guid Child)>();
+        
+        private readonly List<(Guid Role, string User)> _roleUsers = new List<(Guid Role, string User)>();
+        
+        private readonly List<(string Resource, Guid Role, Guid Action)> _permissions = new List<(string Resource, Guid Role, Guid Action)>();
+        
+        private readonly Dictionary<string, Guid> _resources = new Dictionary<string, Guid>();
+        
+        private readonly List<EntityType> _entityTypes = new List<EntityType>();
+        
+        private readonly List<(Guid Action, Guid EntityType)> _actionEntityTypes = new List<(Guid Action, Guid EntityType)>();
+        
+        public PolicyAdministrationService(string callerAccount) {
+            _callerAccount = callerAccount;
             _builtInRoleId = Guid.Parse(this.Add<Role>(BuiltInRoleName, "The built-in role of the administrators."));
         }
         
@@ -52,6 +67,10 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
             T item = this.Find<T>(id);
             if (item != null) {
                 _definitions.Remove(item);
+                _children.RemoveAll(link => link.Parent == item.Id || link.Child == item.Id);
+                _roleUsers.RemoveAll(link => link.Role == item.Id);
+                _permissions.RemoveAll(permission => permission.Role == item.Id || permission.Action == item.Id);
+                _actionEntityTypes.RemoveAll(link => link.Action == item.Id);
             }
         }
         
@@ -80,7 +99,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
         }
         
         public List<Role> GetRoles(bool assignedOnly) {
-            return _definitions.OfType<Role>().ToList();
+            return _definitions.OfType<Role>().Where(role => !assignedOnly || _roleUsers.Any(link => link.Role == role.Id)).ToList();
         }
         
         public List<Role> GetUserDefinedRoles(bool assignedOnly) {
@@ -144,123 +163,180 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
         }
         #endregion
         
-        #region Not yet answered by the stand-in
+        #region Definitions
         public void AssignOperations(List<string> operationIds, string taskId) {
-            throw new NotImplementedException();
+            Guid parent = Guid.Parse(taskId);
+            foreach (Guid child in operationIds.Select(Guid.Parse)) {
+                if (!_children.Contains((parent, child))) {
+                    _children.Add((parent, child));
+                }
+            }
         }
         
         public void DeassignOperations(List<string> operationIds, string taskId) {
-            throw new NotImplementedException();
+            Guid parent = Guid.Parse(taskId);
+            foreach (Guid child in operationIds.Select(Guid.Parse)) {
+                _children.Remove((parent, child));
+            }
+        }
+        
+        private List<DefinitionBase> GetDefinition(string parentId) {
+            Guid parent = Guid.Parse(parentId);
+            return _definitions.Where(item => _children.Contains((parent, item.Id))).ToList();
         }
         
         public List<DefinitionBase> GetTaskDefinition(string taskId) {
-            throw new NotImplementedException();
+            return this.GetDefinition(taskId);
         }
         
         public List<DefinitionBase> GetRoleDefinition(string roleId) {
-            throw new NotImplementedException();
+            return this.GetDefinition(roleId);
         }
         
         public List<DefinitionBase> GetRolesDefinitionIntersect(List<string> roleIds) {
-            throw new NotImplementedException();
+            List<List<DefinitionBase>> definitions = roleIds.Select(this.GetDefinition).ToList();
+            return _definitions.Where(item => definitions.Count > 0 && definitions.All(definition => definition.Contains(item))).ToList();
         }
         
         public bool IsChild(string id) {
-            throw new NotImplementedException();
+            Guid child = Guid.Parse(id);
+            return _children.Any(link => link.Child == child);
         }
+        #endregion
         
+        #region Users in roles
         public void AssignUser(string userId, string roleId) {
-            throw new NotImplementedException();
+            Guid role = Guid.Parse(roleId);
+            if (!_roleUsers.Contains((role, userId))) {
+                _roleUsers.Add((role, userId));
+            }
         }
         
         public void DeassignUser(string userId, string roleId) {
-            throw new NotImplementedException();
+            _roleUsers.Remove((Guid.Parse(roleId), userId));
         }
         
         public List<Role> GetUserRoles(User user) {
-            throw new NotImplementedException();
+            return _definitions.OfType<Role>().Where(role => _roleUsers.Contains((role.Id, user.Id))).ToList();
         }
         
         public List<User> GetRoleUsers(Guid roleId) {
-            throw new NotImplementedException();
+            return _roleUsers.Where(link => link.Role == roleId).Select(link => new User { Id = link.User, Name = link.User }).ToList();
         }
         
         public void AssignRole(Guid roleId) {
-            throw new NotImplementedException();
+            this.AssignUser(_callerAccount, roleId.ToString());
         }
         
         public void DeassignRole(Guid roleId) {
-            throw new NotImplementedException();
+            this.DeassignUser(_callerAccount, roleId.ToString());
         }
         
         public bool GetCallerIsSuperUser() {
-            throw new NotImplementedException();
+            return _roleUsers.Contains((_builtInRoleId, _callerAccount));
+        }
+        #endregion
+        
+        #region Permissions
+        private void Permit(string resourceId, string roleId, string actionId) {
+            (string Resource, Guid Role, Guid Action) permission = (resourceId, Guid.Parse(roleId), Guid.Parse(actionId));
+            if (!_permissions.Contains(permission)) {
+                _permissions.Add(permission);
+            }
+        }
+        
+        private void Forbid(string resourceId, string roleId, string actionId) {
+            _permissions.Remove((resourceId, Guid.Parse(roleId), Guid.Parse(actionId)));
         }
         
         public void GrantPermission(string resourceId, string actionId, string roleId) {
-            throw new NotImplementedException();
+            this.Permit(resourceId, roleId, actionId);
         }
         
         public void RevokePermission(string resourceId, string actionId, string roleId) {
-            throw new NotImplementedException();
+            this.Forbid(resourceId, roleId, actionId);
         }
         
         public void InsertPermissionForResourceAndOperation(string resourceID, string roleGUID, string actionGUID) {
-            throw new NotImplementedException();
+            this.Permit(resourceID, roleGUID, actionGUID);
         }
         
         public void DeletePermissionForResourceAndOperation(string resourceID, string roleGUID, string actionGUID) {
-            throw new NotImplementedException();
+            this.Forbid(resourceID, roleGUID, actionGUID);
         }
         
         public void InsertPermissionsForResourcesAndOperations(string[] resourceIDs, string[] roleGUIDs, string[] actionGUIDs) {
-            throw new NotImplementedException();
+            for (int i = 0; i < resourceIDs.Length; i++) {
+                this.Permit(resourceIDs[i], roleGUIDs[i], actionGUIDs[i]);
+            }
         }
         
         public void DeletePermissionsForResourcesAndOperations(string[] resourceIDs, string[] roleGUIDs, string[] actionGUIDs) {
-            throw new NotImplementedException();
+            for (int i = 0; i < resourceIDs.Length; i++) {
+                this.Forbid(resourceIDs[i], roleGUIDs[i], actionGUIDs[i]);
+            }
         }
         
         public void ClearPermissionsForResource(string resourceID) {
-            throw new NotImplementedException();
+            _permissions.RemoveAll(permission => permission.Resource == resourceID);
         }
         
         public List<Role_Operation> GetConnectedRolesAndOperations(string resourceID) {
-            throw new NotImplementedException();
+            return _permissions.Where(permission => permission.Resource == resourceID).Select(permission => new Role_Operation {
+                Role = this.Find<Role>(permission.Role.ToString()),
+                Operation = this.Find<Operation>(permission.Action.ToString())
+            }).ToList();
         }
         
         public List<Role> GetPolicy(string resourceId) {
-            throw new NotImplementedException();
+            return _definitions.OfType<Role>().Where(role => _permissions.Any(permission => permission.Resource == resourceId && permission.Role == role.Id)).ToList();
         }
         
         public List<Role_Resource> GetBulkPolicies(string resourceIds) {
-            throw new NotImplementedException();
+            return resourceIds.Split(',').SelectMany(resourceId => this.GetPolicy(resourceId).Select(role => new Role_Resource {
+                Role = role,
+                ResourceId = resourceId
+            })).ToList();
         }
+        #endregion
         
+        #region Resources and entity types
         public void InsertResource(string resource, string resourceType) {
-            throw new NotImplementedException();
+            EntityType entityType = _entityTypes.FirstOrDefault(type => type.Name == resourceType);
+            if (entityType == null) {
+                entityType = new EntityType { Id = Guid.NewGuid(), Name = resourceType };
+                _entityTypes.Add(entityType);
+            }
+            _resources[resource] = entityType.Id;
         }
         
         public List<EntityType> GetEntityTypes() {
-            throw new NotImplementedException();
+            return _entityTypes.ToList();
         }
         
         public void AddActionEntityType(string entityTypeId, string actionId) {
-            throw new NotImplementedException();
+            (Guid Action, Guid EntityType) link = (Guid.Parse(actionId), Guid.Parse(entityTypeId));
+            if (!_actionEntityTypes.Contains(link)) {
+                _actionEntityTypes.Add(link);
+            }
         }
         
         public void DeleteActionEntityType(string entityTypeId, string actionId) {
-            throw new NotImplementedException();
+            _actionEntityTypes.Remove((Guid.Parse(actionId), Guid.Parse(entityTypeId)));
         }
         
         public List<EntityType> GetActionEntityTypes(string actionId) {
-            throw new NotImplementedException();
+            Guid action = Guid.Parse(actionId);
+            return _entityTypes.Where(type => _actionEntityTypes.Contains((action, type.Id))).ToList();
         }
         
         public List<DefinitionBase> GetPermissionsByResourceType(string resourceType) {
-            throw new NotImplementedException();
+            EntityType entityType = _entityTypes.FirstOrDefault(type => type.Name == resourceType);
+            return _definitions.OfType<Operation>().Where(operation => entityType != null && _actionEntityTypes.Contains((operation.Id, entityType.Id))).ToList<DefinitionBase>();
         }
+        #endregion
         
+        #region Not yet answered by the stand-in
         public void GetAllUsersAndDomain(out string domainOrWorkGroup, out string localMachine, out List<UserGroup> domainUsers, out List<UserGroup> localUsers) {
             throw new NotImplementedException();
         }

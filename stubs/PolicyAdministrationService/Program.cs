@@ -25,7 +25,11 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
         
         public static void Main(string[] args) {
             string address = ConfigurationManager.AppSettings["Address"];
-            ServiceHost host = Open(new PolicyAdministrationService(), address);
+            string callerAccount = ConfigurationManager.AppSettings["CallerAccount"];
+            if (string.IsNullOrEmpty(callerAccount)) {
+                callerAccount = Environment.UserName;
+            }
+            ServiceHost host = Open(new PolicyAdministrationService(callerAccount), address);
             Console.WriteLine("The stand-in Policy Administration Point service listens at {0}. Press Ctrl+C to stop it.", address);
             ManualResetEvent stopped = new ManualResetEvent(false);
             Console.CancelKeyPress += (sender, e) => {
