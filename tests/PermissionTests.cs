@@ -15,7 +15,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests {
             Client.AssignUser("S-1-5-21-100-1001", editors);
             Client.AssignUser("S-1-5-21-100-1002", editors);
             Assert.Equal(new[] { "Readers", "Editors" }, Client.GetUserRoles(new User { Id = "S-1-5-21-100-1001" }).Select(role => role.Name));
-            Assert.Equal(new[] { "S-1-5-21-100-1001", "S-1-5-21-100-1002" }, Client.GetRoleUsers(Guid.Parse(editors)).Select(user => user.Id));
+            Assert.Equal(new[] { "alice", "bob" }, Client.GetRoleUsers(Guid.Parse(editors)).Select(user => user.Name));
             Client.DeassignUser("S-1-5-21-100-1001", readers);
             Assert.Equal(new[] { "Editors" }, Client.GetUserDefinedRoles(true).Select(role => role.Name));
             Guid administrators = Client.GetRoleByName("Administrators").Id;

@@ -2,6 +2,7 @@
 
 namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests {
     using System;
+    using System.IO;
     using System.ServiceModel;
     using MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs;
     
@@ -9,10 +10,13 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests {
     /// <summary>
     /// Opens a new stand-in for each test through its own hosting code, at the loopback address
     /// that the endpoint in App.config names, and a client made from a binding and that address.
+    /// The stand-in reads a copy of its data file, which a test may edit.
     /// </summary>
     public abstract class StandInTest : System.IDisposable {
         
         public const string Address = "http://127.0.0.1:8732/PolicyAdministrationPoint";
+        
+        protected readonly string DataFile = Path.GetTempFileName();
         
         protected readonly PolicyAdministrationService Service;
         
@@ -21,7 +25,8 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests {
         protected readonly AdministrativeFunctionsClient Client;
         
         protected StandInTest() {
-            Service = new PolicyAdministrationService(Environment.UserName);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServiceData.txt"), DataFile, true);
+            Service = new PolicyAdministrationService(Environment.UserName, DataFile, 8);
             Host = Program.Open(Service, Address);
             Client = new AdministrativeFunctionsClient(new BasicHttpBinding(), new EndpointAddress(Address));
         }
@@ -29,6 +34,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Tests {
         public void Dispose() {
             Client.Abort();
             Host.Close();
+            File.Delete(DataFile);
         }
     }
 }

@@ -1,6 +1,7 @@
 namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
     using System;
     using System.Collections.Generic;
+    using System.IO;
     using System.Linq;
     using System.ServiceModel;
     
@@ -9,6 +10,9 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
     /// A stand-in for the Policy Administration Point service, which is not part of the project:
     /// a small in-memory implementation of IAdministrativeFunctions. It starts with the built-in
     /// role Administrators; all else comes from calls. Every call comes from one caller account.
+    /// The directory and the subscriptions are read from a small data file, at start and again by
+    /// RefreshCache; the directory stands in for the Windows domain, the subscriptions for the
+    /// subscribers on other machines.
     /// </summary>
     [System.ServiceModel.ServiceBehaviorAttribute(InstanceContextMode=System.ServiceModel.InstanceContextMode.Single)]
     public class PolicyAdministrationService : IAdministrativeFunctions {
@@ -33,8 +37,41 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
         
         private readonly List<(Guid Action, Guid EntityType)> _actionEntityTypes = new List<(Guid Action, Guid EntityType)>();
         
-        public PolicyAdministrationService(string callerAccount) {
+        private readonly string _dataFile;
+        
+        private readonly int _minimumPasswordLength;
+        
+        private readonly List<string> _domains = new List<string>();
+        
+        private readonly List<Account> _accounts = new List<Account>();
+        
+        private readonly List<Subscription> _subscriptions = new List<Subscription>();
+        
+        private string _currentDomain;
+        
+        /// <summary>
+        /// A user or group of a domain, or a user of this machine (no domain).
+        /// </summary>
+        private class Account {
+            
+            public string Domain;
+            
+            public string Id;
+            
+            public string Name;
+            
+            public bool IsGroup;
+            
+            public string Password;
+            
+            public bool MayChangePassword;
+        }
+        
+        public PolicyAdministrationService(string callerAccount, string dataFile, int minimumPasswordLength) {
             _callerAccount = callerAccount;
+            _dataFile = dataFile;
+            _minimumPasswordLength = minimumPasswordLength;
+            this.RefreshCache();
             _builtInRoleId = Guid.Parse(this.Add<Role>(BuiltInRoleName, "The built-in role of the administrators."));
         }
         
@@ -221,7 +258,10 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
         }
         
         public List<User> GetRoleUsers(Guid roleId) {
-            return _roleUsers.Where(link => link.Role == roleId).Select(link => new User { Id = link.User, Name = link.User }).ToList();
+            return _roleUsers.Where(link => link.Role == roleId).Select(link => new User {
+                Id = link.User,
+                Name = _accounts.Where(account => account.Id == link.User).Select(account => account.Name).DefaultIfEmpty(link.User).First()
+            }).ToList();
         }
         
         public void AssignRole(Guid roleId) {
@@ -336,41 +376,98 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
         }
         #endregion
         
-        #region Not yet answered by the stand-in
+        #region Directory and domains
         public void GetAllUsersAndDomain(out string domainOrWorkGroup, out string localMachine, out List<UserGroup> domainUsers, out List<UserGroup> localUsers) {
-            throw new NotImplementedException();
+            domainOrWorkGroup = _currentDomain;
+            localMachine = Environment.MachineName;
+            domainUsers = _accounts.Where(account => account.Domain == _currentDomain).Select(account => new UserGroup { Id = account.Id, Name = account.Name }).ToList();
+            localUsers = _accounts.Where(account => account.Domain == null).Select(account => new UserGroup { Id = account.Id, Name = account.Name }).ToList();
         }
         
         public string GetUserGroupId(string userRoleName) {
-            throw new NotImplementedException();
+            return _accounts.Where(account => (account.Domain == _currentDomain || account.Domain == null) && account.Name == userRoleName).Select(account => account.Id).FirstOrDefault();
         }
         
         public string GetCurrentDomain() {
-            throw new NotImplementedException();
+            return _currentDomain;
         }
         
         public void SetCurrentDomain(string newDomain) {
-            throw new NotImplementedException();
+            _currentDomain = newDomain;
         }
         
         public List<string> GetAvailableDomains() {
-            throw new NotImplementedException();
+            return _domains.ToList();
         }
         
         public void ChangeUserPassword(string domainname, string username, string oldpassword, string newpassword) {
-            throw new NotImplementedException();
+            try {
+                if (!_domains.Contains(domainname)) {
+                    throw new FaultException<NetworkPathNotFoundException>(new NetworkPathNotFoundException(), string.Format("The domain {0} cannot be reached.", domainname));
+                }
+                Account user = _accounts.FirstOrDefault(account => account.Domain == domainname && !account.IsGroup && account.Name == username);
+                if (user == null) {
+                    throw new FaultException<GroupNameNotFoundException>(new GroupNameNotFoundException(), string.Format("The domain {0} has no user {1}.", domainname, username));
+                }
+                if (user.Password != oldpassword) {
+                    throw new FaultException<IncorrectPasswordException>(new IncorrectPasswordException(), "The old password is not correct.");
+                }
+                if (!user.MayChangePassword) {
+                    throw new FaultException<UserCannotChangePasswordException>(new UserCannotChangePasswordException(), string.Format("The user {0} may not change the password.", username));
+                }
+                if (newpassword.Length < _minimumPasswordLength) {
+                    throw new FaultException<PasswordPolicyException>(new PasswordPolicyException(), string.Format("A password has at least {0} characters.", _minimumPasswordLength));
+                }
+                user.Password = newpassword;
+            }
+            catch (Exception e) when (!(e is FaultException)) {
+                throw new FaultException<UnknownErrorException>(new UnknownErrorException(), e.Message);
+            }
         }
+        #endregion
         
+        #region Subscriptions and the cache
         public List<Subscription> GetSubscriptions() {
-            throw new NotImplementedException();
+            return _subscriptions.ToList();
         }
         
         public void SyncronizeAllSubscribers(List<string> subscriptionIds) {
-            throw new NotImplementedException();
+            foreach (Subscription subscription in _subscriptions.Where(item => subscriptionIds.Contains(item.Id.ToString()))) {
+                subscription.LastSynchronized = DateTime.Now;
+            }
         }
         
+        /// <summary>
+        /// Reads the directory and the subscriptions from the data file again. The current
+        /// domain stays while the file still lists it; else it is the first domain listed.
+        /// </summary>
         public void RefreshCache() {
-            throw new NotImplementedException();
+            _domains.Clear();
+            _accounts.Clear();
+            _subscriptions.Clear();
+            foreach (string line in File.ReadAllLines(_dataFile)) {
+                string[] fields = line.Split('|');
+                switch (fields[0]) {
+                    case "domain":
+                        _domains.Add(fields[1]);
+                        break;
+                    case "user":
+                        _accounts.Add(new Account { Domain = fields[1], Id = fields[2], Name = fields[3], Password = fields[4], MayChangePassword = fields[5] == "yes" });
+                        break;
+                    case "group":
+                        _accounts.Add(new Account { Domain = fields[1], Id = fields[2], Name = fields[3], IsGroup = true });
+                        break;
+                    case "local":
+                        _accounts.Add(new Account { Id = fields[1], Name = fields[2] });
+                        break;
+                    case "subscription":
+                        _subscriptions.Add(new Subscription { Id = Guid.Parse(fields[1]), Name = fields[2] });
+                        break;
+                }
+            }
+            if (!_domains.Contains(_currentDomain)) {
+                _currentDomain = _domains.FirstOrDefault();
+            }
         }
         #endregion
     }

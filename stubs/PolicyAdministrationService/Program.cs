@@ -1,6 +1,7 @@
 namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
     using System;
     using System.Configuration;
+    using System.IO;
     using System.ServiceModel;
     using System.Threading;
     
@@ -29,7 +30,9 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint.Stubs {
             if (string.IsNullOrEmpty(callerAccount)) {
                 callerAccount = Environment.UserName;
             }
-            ServiceHost host = Open(new PolicyAdministrationService(callerAccount), address);
+            string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DataFile"]);
+            int minimumPasswordLength = int.Parse(ConfigurationManager.AppSettings["MinimumPasswordLength"]);
+            ServiceHost host = Open(new PolicyAdministrationService(callerAccount, dataFile, minimumPasswordLength), address);
             Console.WriteLine("The stand-in Policy Administration Point service listens at {0}. Press Ctrl+C to stop it.", address);
             ManualResetEvent stopped = new ManualResetEvent(false);
             Console.CancelKeyPress += (sender, e) => {
