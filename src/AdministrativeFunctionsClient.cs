@@ -1325,7 +1325,26 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint {
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public System.Collections.Generic.List<Role> GetUserDefinedRoles(bool assignedOnly) {
-            return base.Channel.GetUserDefinedRoles(assignedOnly);
+            if ((this.CheckProxyInstance() == false))
+            {
+                this.InitProxyInstance();
+            }
+            try
+            {
+                return _instance.Channel.GetUserDefinedRoles(assignedOnly);
+            }
+            catch (System.Exception e)
+            {
+                if ((this.CheckThrownException(e) == false))
+                {
+                    throw;
+                }
+                else
+                {
+                    this.InitProxyInstance();
+                    return _instance.Channel.GetUserDefinedRoles(assignedOnly);
+                }
+            }
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1450,7 +1469,26 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint {
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void RefreshCache() {
-            base.Channel.RefreshCache();
+            if ((this.CheckProxyInstance() == false))
+            {
+                this.InitProxyInstance();
+            }
+            try
+            {
+                _instance.Channel.RefreshCache();
+            }
+            catch (System.Exception e)
+            {
+                if ((this.CheckThrownException(e) == false))
+                {
+                    throw;
+                }
+                else
+                {
+                    this.InitProxyInstance();
+                    _instance.Channel.RefreshCache();
+                }
+            }
         }
 
         #region EntityType functions
