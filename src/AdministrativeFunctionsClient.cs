@@ -158,7 +158,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint {
                     ((System.ServiceModel.ClientBase<IAdministrativeFunctions>)_instance).Close();
                 }
                 // Call the regular Close method if necessary.
-                if ((_instance != (this as AdministrativeFunctionsClient)))
+                if ((_instance != this))
                 {
                     base.Close();
                 }
@@ -178,7 +178,7 @@ namespace MinoTia.Security.Authorization.PolicyAdministrationPoint {
                     ((System.ServiceModel.ClientBase<IAdministrativeFunctions>)_instance).Abort();
                 }
                 // Call the regular abort method if necessary.
-                if ((_instance != (this as AdministrativeFunctionsClient)))
+                if ((_instance != this))
                 {
                     base.Abort();
                 }
